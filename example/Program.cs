@@ -57,8 +57,8 @@ public static class Program
 
 	public static string Played(MonoBehaviour screen)
 	{
-		var played = screen.GetType().GetFields().Where(f => f.GetValue(screen) is AudioSource { isPlaying: true }).Select(f => f.Name);
-		return played.Any() ? string.Join(" ", played) : "none";
+		string played = string.Join(" ", screen.GetType().GetFields().Where(f => f.GetValue(screen) is AudioSource { isPlaying: true }).Select(f => f.Name));
+		return played == "" ? "none" : played;
 	}
 
 	static void Print(string start, string level, MonoBehaviour screen)
