@@ -10,22 +10,22 @@ public AudioSource audio3Star;
 
 public virtual void  Start (){
 renderer.material .mainTexture =noStar;
- // Clearing the flag stops a later start from rating the same win again. For example, gf of 59
+ // Clearing the flag stops a later start from rating the same win again. For example, a count of 59
  // gives one star, 60 to 67 gives two, and 68 gives three.
  if (win4p2.fourPtwo==true){
-  if (coin4p2.gf<=59){ 
+  if (coin4p2.gathered<=59){ 
   renderer.material .mainTexture =oneStar;
   PlayerPrefs .SetInt ("4p2Stars",1);
   audio1Star.Play ();
   win4p2.fourPtwo=false;
            }
-           if(coin4p2.gf>59 && coin4p2.gf<68){
+           if(coin4p2.gathered>59 && coin4p2.gathered<68){
   renderer.material .mainTexture =twoStars;
   PlayerPrefs .SetInt ("4p2Stars",2);
   audio2Star.Play ();
   win4p2.fourPtwo=false;
           }
-          if(coin4p2.gf>=68){
+          if(coin4p2.gathered>=68){
   renderer.material .mainTexture =threeStars;
   PlayerPrefs .SetInt ("4p2Stars",3);
   audio3Star.Play ();

@@ -10,22 +10,22 @@ public AudioSource audio3Star;
 
 public virtual void  Start (){
 renderer.material .mainTexture =noStar;
- // Each win is rated once, since every branch clears the flag. For example, gh of 51 gives one
+ // Each win is rated once, since every branch clears the flag. For example, a count of 51 gives one
  // star, 52 to 65 gives two, and 66 or more gives three.
  if (win4p4.fourPfour==true){
-  if (coin4p4.gh<=51){ 
+  if (coin4p4.gathered<=51){ 
   renderer.material .mainTexture =oneStar;
   PlayerPrefs .SetInt ("4p4Stars",1);
   audio1Star.Play ();
   win4p4.fourPfour=false;
            }
-           if(coin4p4.gh>51 && coin4p4.gh<66){
+           if(coin4p4.gathered>51 && coin4p4.gathered<66){
   renderer.material .mainTexture =twoStars;
   PlayerPrefs .SetInt ("4p4Stars",2);
   audio2Star.Play ();
   win4p4.fourPfour=false;
           }
-          if(coin4p4.gh>=66){
+          if(coin4p4.gathered>=66){
   renderer.material .mainTexture =threeStars;
   PlayerPrefs .SetInt ("4p4Stars",3);
   audio3Star.Play ();

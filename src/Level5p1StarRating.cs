@@ -10,22 +10,22 @@ public AudioSource audio3Star;
 
 public virtual void  Start (){
 renderer.material .mainTexture =noStar;
- // Two stars needs exactly 20, so shifting either threshold removes that band. Here, gj of 19 or
+ // Two stars needs exactly 20, so shifting either threshold removes that band. Here, a count of 19 or
  // less gives one star and 21 or more gives three.
  if (win5p1.fivePone==true){
-  if (coin5p1.gj<=19){ 
+  if (coin5p1.gathered<=19){ 
   renderer.material .mainTexture =oneStar;
   PlayerPrefs .SetInt ("5p1Stars",1);
   audio1Star.Play ();
   win5p1.fivePone=false;
            }
-           if(coin5p1.gj==20){
+           if(coin5p1.gathered==20){
   renderer.material .mainTexture =twoStars;
   PlayerPrefs .SetInt ("5p1Stars",2);
   audio2Star.Play ();
   win5p1.fivePone=false;
           }
-          if(coin5p1.gj>=21){
+          if(coin5p1.gathered>=21){
   renderer.material .mainTexture =threeStars;
   PlayerPrefs .SetInt ("5p1Stars",3);
   audio3Star.Play ();

@@ -10,22 +10,22 @@ public AudioSource audio3Star;
 
 public virtual void  Start (){
 renderer.material .mainTexture =noStar;
- // Only one band matches, and it saves and clears the flag. For example, gl of 36 or less gives
+ // Only one band matches, and it saves and clears the flag. For example, a count of 36 or less gives
  // one star, exactly 37 gives two, and 38 or more gives three.
  if (win5p3.fivePthree==true){
-  if (coin5p3.gl<=36){ 
+  if (coin5p3.gathered<=36){ 
   renderer.material .mainTexture =oneStar;
   PlayerPrefs .SetInt ("5p3Stars",1);
   audio1Star.Play ();
   win5p3.fivePthree=false;
            }
-           if(coin5p3.gl==37){
+           if(coin5p3.gathered==37){
   renderer.material .mainTexture =twoStars;
   PlayerPrefs .SetInt ("5p3Stars",2);
   audio2Star.Play ();
   win5p3.fivePthree=false;
           }
-          if(coin5p3.gl>=38){
+          if(coin5p3.gathered>=38){
   renderer.material .mainTexture =threeStars;
   PlayerPrefs .SetInt ("5p3Stars",3);
   audio3Star.Play ();

@@ -1,5 +1,5 @@
 using UnityEngine;
 public class coin4p1 : MonoBehaviour{
  // The coins gathered in level 4p1.
-public static int ge;
+public static int gathered;
 }

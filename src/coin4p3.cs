@@ -1,5 +1,5 @@
 using UnityEngine;
 public class coin4p3 : MonoBehaviour{
  // The coins gathered in level 4p3.
-public static int gg;
+public static int gathered;
 }

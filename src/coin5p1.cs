@@ -1,5 +1,5 @@
 using UnityEngine;
 public class coin5p1 : MonoBehaviour{
  // The coins gathered in level 5p1.
-public static int gj;
+public static int gathered;
 }
